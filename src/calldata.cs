@@ -1,0 +1,39 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class calldata : MonoBehaviour
+{
+    public Text data1;
+    public Text data2;
+    public Text data3;
+    public int size = 100;
+    private string db_urlposx1b = "http://gamedata.example/phpload/position/idpokokphp/loadidpokok1c.php";
+    IEnumerator LoadScores4()
+    {
+        WWW webRequestx1b = new WWW(db_urlposx1b);
+        yield return webRequestx1b;
+        string[] splitdata2 = null;
+        // The body is slash-separated fields. With fewer than three parts the indexing below
+        // throws, and the later labels are left unset.
+        splitdata2 = webRequestx1b.text.Split('/');
+        data1.text = splitdata2[0];
+        data2.text = splitdata2[1];
+        data3.text = splitdata2[2];
+    }
+
+    // Use this for initialization
+    void Start()
+    {
+
+        StartCoroutine(LoadScores4());
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}
