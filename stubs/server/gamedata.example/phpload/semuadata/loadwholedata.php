@@ -1,0 +1,1 @@
+P001/Durian/Durio zibethinus/2019/12.40/0.35/Healthy/Block A/Row 3/Fruiting
