@@ -1,0 +1,118 @@
+using UnityEngine;
+using Xunit;
+
+public class DownloadTests : SceneTest
+{
+    [Fact]
+    public void CalldataFillsThreeLabels()
+    {
+        Reply("gamedata.example/phpload/position/idpokokphp/loadidpokok1c.php", "a/b/c");
+        calldata script = Script<calldata>();
+        Frames(2);
+        Assert.Equal(new[] { "a", "b", "c" }, new[] { script.data1.text, script.data2.text, script.data3.text });
+    }
+
+    [Fact]
+    public void DemotestallFillsTenLabels()
+    {
+        Reply("gamedata.example/phpload/semuadata/loadwholedata.php", Numbers(10));
+        demotestall script = Script<demotestall>();
+        Frames(2);
+        Assert.Equal("0", script.data1.text);
+        Assert.Equal("9", script.data10.text);
+    }
+
+    [Fact]
+    public void DemotestallwithtextFillsLabelsAndNamesCopies()
+    {
+        Reply("scoreboard.example/positions/allpos.php", Numbers(100));
+        demotestallwithtext script = Script<demotestallwithtext>();
+        Frames(2);
+        Assert.Equal("0", script.data1.text);
+        Assert.Equal("99", script.data100.text);
+        Assert.Equal("pokok99", script.Tilespanel[99].name);
+        Assert.Equal("text0", script.Tilestext[0].name);
+    }
+
+    [Fact]
+    public void DbconnectioncStoresTheCountAndKeepsItOnANonNumber()
+    {
+        Reply("gamedata.example/loginsystem/PHPCode/LoadPokok1.php", "42");
+        dbconnectionc script = Script<dbconnectionc>();
+        Frames(2);
+        Assert.Equal(42, script.satu);
+        Assert.Equal(42, PlayerPrefs.GetInt("saiz"));
+
+        Reply("gamedata.example/loginsystem/PHPCode/LoadPokok1.php", "many");
+        Script<dbconnectionc>();
+        Frames(2);
+        Assert.Equal(42, PlayerPrefs.GetInt("saiz"));
+        Assert.Contains("FormatException", log.ToString());
+    }
+
+    [Fact]
+    public void LoadguitextAsksAgainEveryFrame()
+    {
+        Reply("gamedata.example/loginsystem/PHPCode/unity_login_system/LoadPokok1.php", "42");
+        Script<loadguitext>();
+        Frames(2);
+        Assert.Equal(42, PlayerPrefs.GetInt("saiz"));
+        Reply("gamedata.example/loginsystem/PHPCode/unity_login_system/LoadPokok1.php", "43");
+        Frames(1);
+        Assert.Equal(43, PlayerPrefs.GetInt("saiz"));
+    }
+
+    [Fact]
+    public void PlayertryprefStoresBothCountsAndShowsTheOldOnes()
+    {
+        PlayerPrefs.SetInt("saiz", 7);
+        Reply("gamedata.example/loginsystem/PHPCode/totalrow.php", "42");
+        Reply("gamedata.example/loginsystem/PHPCode/alphatest1.php", "5");
+        playertrypref script = Script<playertrypref>();
+        Frames(2);
+        Assert.Equal(7, script.myVariable);
+        Assert.Equal(42, PlayerPrefs.GetInt("saiz"));
+        Assert.Equal(5, PlayerPrefs.GetInt("saiz1"));
+    }
+
+    // Position n's x, y and z read 10n, 10n + 1 and 10n + 2; the reply named bad, such as "5z", is no number.
+    void ReplyPositions(string bad)
+    {
+        for (int n = 1; n <= 5; n++)
+            for (int axis = 0; axis < 3; axis++)
+                Reply("gamedata.example/phpload/position/load" + "xyz"[axis] + n + ".php", bad == "" + n + "xyz"[axis] ? "none" : "" + (10 * n + axis));
+    }
+
+    [Fact]
+    public void Playertrypref2StoresFivePositions()
+    {
+        ReplyPositions(null);
+        Script<playertrypref2>();
+        Frames(16);
+        Assert.Equal(10f, PlayerPrefs.GetFloat("locx1"));
+        Assert.Equal(51f, PlayerPrefs.GetFloat("locy5"));
+        Assert.Equal(52f, PlayerPrefs.GetFloat("locz5"));
+    }
+
+    [Fact]
+    public void Playertrypref2StoresNoneOnOneBadReply()
+    {
+        ReplyPositions("5z");
+        Script<playertrypref2>();
+        Frames(16);
+        Assert.Equal(0f, PlayerPrefs.GetFloat("locx1"));
+    }
+
+    [Fact]
+    public void Loadmultiplevaluev3StoresAtTheIndicesItNames()
+    {
+        Reply("positions.example/phpload/position/idpokokphp/loadidpokok1c.php", Numbers(297));
+        Script<loadmultiplevaluev3>();
+        Frames(2);
+        Assert.Equal(3f, PlayerPrefs.GetFloat("locx2"));
+        Assert.Equal(49f, PlayerPrefs.GetFloat("locx17"));
+        Assert.Equal(156f, PlayerPrefs.GetFloat("locx52"));
+        Assert.Equal(200f, PlayerPrefs.GetFloat("locz63"));
+        Assert.Equal(296f, PlayerPrefs.GetFloat("locz95"));
+    }
+}
