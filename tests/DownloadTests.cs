@@ -115,4 +115,25 @@ public class DownloadTests : SceneTest
         Assert.Equal(200f, PlayerPrefs.GetFloat("locz63"));
         Assert.Equal(296f, PlayerPrefs.GetFloat("locz95"));
     }
+
+    [Fact]
+    public void Loadmultiplevaluev4StoresFourTokensAnObject()
+    {
+        Reply("positions.example/allpbitdocuments/positionremake/allpos.php", Numbers(404));
+        Script<loadmultiplevaluev4>();
+        Frames(2);
+        Assert.Equal(124f, PlayerPrefs.GetFloat("locx32"));
+        Assert.Equal(398f, PlayerPrefs.GetFloat("locz100"));
+        Assert.Equal(39f, PlayerPrefs.GetFloat("besar10"));
+    }
+
+    [Fact]
+    public void Loadmultiplevaluev4StoresNothingFromAShortList()
+    {
+        Reply("positions.example/allpbitdocuments/positionremake/allpos.php", Numbers(403));
+        Script<loadmultiplevaluev4>();
+        Frames(2);
+        Assert.Equal(0f, PlayerPrefs.GetFloat("locx1"));
+        Assert.Contains("IndexOutOfRangeException", log.ToString());
+    }
 }

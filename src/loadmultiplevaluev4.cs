@@ -196,363 +196,363 @@ public class loadmultiplevaluev4 : MonoBehaviour {
 		float xx31 = float.Parse (dataweb1 [120]);
 		float yy31 = float.Parse (dataweb1 [121]);
 		float zz31 = float.Parse (dataweb1 [122]);
-		float scale31 = float.Parse (dataweb1 [121]);
+		float scale31 = float.Parse (dataweb1 [123]);
 
-		float xx32 = float.Parse (dataweb1 [122]);
-		float yy32 = float.Parse (dataweb1 [123]);
-		float zz32 = float.Parse (dataweb1 [124]);
-		float scale32 = float.Parse (dataweb1 [125]);
+		float xx32 = float.Parse (dataweb1 [124]);
+		float yy32 = float.Parse (dataweb1 [125]);
+		float zz32 = float.Parse (dataweb1 [126]);
+		float scale32 = float.Parse (dataweb1 [127]);
 
-		float xx33 = float.Parse (dataweb1 [126]);
-		float yy33 = float.Parse (dataweb1 [127]);
-		float zz33 = float.Parse (dataweb1 [128]);
-		float scale33 = float.Parse (dataweb1 [129]);
+		float xx33 = float.Parse (dataweb1 [128]);
+		float yy33 = float.Parse (dataweb1 [129]);
+		float zz33 = float.Parse (dataweb1 [130]);
+		float scale33 = float.Parse (dataweb1 [131]);
 
-		float xx34 = float.Parse (dataweb1 [130]);
-		float yy34 = float.Parse (dataweb1 [131]);
-		float zz34 = float.Parse (dataweb1 [132]);
-		float scale34 = float.Parse (dataweb1 [133]);
+		float xx34 = float.Parse (dataweb1 [132]);
+		float yy34 = float.Parse (dataweb1 [133]);
+		float zz34 = float.Parse (dataweb1 [134]);
+		float scale34 = float.Parse (dataweb1 [135]);
 		
-		float xx35 = float.Parse (dataweb1 [134]);
-		float yy35 = float.Parse (dataweb1 [135]);
-		float zz35 = float.Parse (dataweb1 [136]);
-		float scale35 = float.Parse (dataweb1 [137]);
+		float xx35 = float.Parse (dataweb1 [136]);
+		float yy35 = float.Parse (dataweb1 [137]);
+		float zz35 = float.Parse (dataweb1 [138]);
+		float scale35 = float.Parse (dataweb1 [139]);
 
-		float xx36 = float.Parse (dataweb1 [138]);
-		float yy36 = float.Parse (dataweb1 [139]);
-		float zz36 = float.Parse (dataweb1 [140]);
-		float scale36 = float.Parse (dataweb1 [141]);
+		float xx36 = float.Parse (dataweb1 [140]);
+		float yy36 = float.Parse (dataweb1 [141]);
+		float zz36 = float.Parse (dataweb1 [142]);
+		float scale36 = float.Parse (dataweb1 [143]);
 		
-		float xx37 = float.Parse (dataweb1 [142]);
-		float yy37 = float.Parse (dataweb1 [143]);
-		float zz37 = float.Parse (dataweb1 [144]);
-		float scale37 = float.Parse (dataweb1 [145]);
+		float xx37 = float.Parse (dataweb1 [144]);
+		float yy37 = float.Parse (dataweb1 [145]);
+		float zz37 = float.Parse (dataweb1 [146]);
+		float scale37 = float.Parse (dataweb1 [147]);
 
-		float xx38 = float.Parse (dataweb1 [146]);
-		float yy38 = float.Parse (dataweb1 [147]);
-		float zz38 = float.Parse (dataweb1 [148]);
-		float scale38 = float.Parse (dataweb1 [149]);
+		float xx38 = float.Parse (dataweb1 [148]);
+		float yy38 = float.Parse (dataweb1 [149]);
+		float zz38 = float.Parse (dataweb1 [150]);
+		float scale38 = float.Parse (dataweb1 [151]);
 
-		float xx39 = float.Parse (dataweb1 [150]);
-		float yy39 = float.Parse (dataweb1 [151]);
-		float zz39 = float.Parse (dataweb1 [152]);
-		float scale39 = float.Parse (dataweb1 [153]);		
+		float xx39 = float.Parse (dataweb1 [152]);
+		float yy39 = float.Parse (dataweb1 [153]);
+		float zz39 = float.Parse (dataweb1 [154]);
+		float scale39 = float.Parse (dataweb1 [155]);		
 
-		float xx40 = float.Parse (dataweb1 [154]);
-		float yy40 = float.Parse (dataweb1 [155]);
-		float zz40 = float.Parse (dataweb1 [156]);
-		float scale40 = float.Parse (dataweb1 [157]);
+		float xx40 = float.Parse (dataweb1 [156]);
+		float yy40 = float.Parse (dataweb1 [157]);
+		float zz40 = float.Parse (dataweb1 [158]);
+		float scale40 = float.Parse (dataweb1 [159]);
 		
-		float xx41 = float.Parse (dataweb1 [158]);
-		float yy41 = float.Parse (dataweb1 [159]);
-		float zz41 = float.Parse (dataweb1 [160]);
-		float scale41 = float.Parse (dataweb1 [161]);
+		float xx41 = float.Parse (dataweb1 [160]);
+		float yy41 = float.Parse (dataweb1 [161]);
+		float zz41 = float.Parse (dataweb1 [162]);
+		float scale41 = float.Parse (dataweb1 [163]);
 		
-		float xx42 = float.Parse (dataweb1 [162]);
-		float yy42 = float.Parse (dataweb1 [163]);
-		float zz42 = float.Parse (dataweb1 [164]);
-		float scale42 = float.Parse (dataweb1 [165]);
+		float xx42 = float.Parse (dataweb1 [164]);
+		float yy42 = float.Parse (dataweb1 [165]);
+		float zz42 = float.Parse (dataweb1 [166]);
+		float scale42 = float.Parse (dataweb1 [167]);
 
-		float xx43 = float.Parse (dataweb1 [166]);
-		float yy43 = float.Parse (dataweb1 [167]);
-		float zz43 = float.Parse (dataweb1 [168]);
-		float scale43 = float.Parse (dataweb1 [169]);
+		float xx43 = float.Parse (dataweb1 [168]);
+		float yy43 = float.Parse (dataweb1 [169]);
+		float zz43 = float.Parse (dataweb1 [170]);
+		float scale43 = float.Parse (dataweb1 [171]);
 
-		float xx44 = float.Parse (dataweb1 [170]);
-		float yy44 = float.Parse (dataweb1 [171]);
-		float zz44 = float.Parse (dataweb1 [172]);
-		float scale44 = float.Parse (dataweb1 [173]);
+		float xx44 = float.Parse (dataweb1 [172]);
+		float yy44 = float.Parse (dataweb1 [173]);
+		float zz44 = float.Parse (dataweb1 [174]);
+		float scale44 = float.Parse (dataweb1 [175]);
 
-		float xx45 = float.Parse (dataweb1 [174]);
-		float yy45 = float.Parse (dataweb1 [175]);
-		float zz45 = float.Parse (dataweb1 [176]);
-		float scale45 = float.Parse (dataweb1 [177]);
+		float xx45 = float.Parse (dataweb1 [176]);
+		float yy45 = float.Parse (dataweb1 [177]);
+		float zz45 = float.Parse (dataweb1 [178]);
+		float scale45 = float.Parse (dataweb1 [179]);
 		
-		float xx46 = float.Parse (dataweb1 [178]);
-		float yy46 = float.Parse (dataweb1 [179]);
-		float zz46 = float.Parse (dataweb1 [180]);
-		float scale46 = float.Parse (dataweb1 [181]);
+		float xx46 = float.Parse (dataweb1 [180]);
+		float yy46 = float.Parse (dataweb1 [181]);
+		float zz46 = float.Parse (dataweb1 [182]);
+		float scale46 = float.Parse (dataweb1 [183]);
 		
-		float xx47 = float.Parse (dataweb1 [182]);
-		float yy47 = float.Parse (dataweb1 [183]);
-		float zz47 = float.Parse (dataweb1 [184]);
-		float scale47 = float.Parse (dataweb1 [185]);
+		float xx47 = float.Parse (dataweb1 [184]);
+		float yy47 = float.Parse (dataweb1 [185]);
+		float zz47 = float.Parse (dataweb1 [186]);
+		float scale47 = float.Parse (dataweb1 [187]);
 
-		float xx48 = float.Parse (dataweb1 [186]);
-		float yy48 = float.Parse (dataweb1 [187]);
-		float zz48 = float.Parse (dataweb1 [188]);
-		float scale48 = float.Parse (dataweb1 [189]);
+		float xx48 = float.Parse (dataweb1 [188]);
+		float yy48 = float.Parse (dataweb1 [189]);
+		float zz48 = float.Parse (dataweb1 [190]);
+		float scale48 = float.Parse (dataweb1 [191]);
 		
-		float xx49 = float.Parse (dataweb1 [190]);
-		float yy49 = float.Parse (dataweb1 [191]);
-		float zz49 = float.Parse (dataweb1 [192]);
-		float scale49 = float.Parse (dataweb1 [193]);
+		float xx49 = float.Parse (dataweb1 [192]);
+		float yy49 = float.Parse (dataweb1 [193]);
+		float zz49 = float.Parse (dataweb1 [194]);
+		float scale49 = float.Parse (dataweb1 [195]);
 
 		// Object 50 starts at index 4 * 49 = 196.
-		float xx50 = float.Parse (dataweb1 [194]);
-		float yy50 = float.Parse (dataweb1 [195]);
-		float zz50 = float.Parse (dataweb1 [196]);
-		float scale50 = float.Parse (dataweb1 [197]);
+		float xx50 = float.Parse (dataweb1 [196]);
+		float yy50 = float.Parse (dataweb1 [197]);
+		float zz50 = float.Parse (dataweb1 [198]);
+		float scale50 = float.Parse (dataweb1 [199]);
 
-		float xx51 = float.Parse (dataweb1 [198]);
-		float yy51 = float.Parse (dataweb1 [199]);
-		float zz51 = float.Parse (dataweb1 [200]);
-		float scale51 = float.Parse (dataweb1 [201]);
+		float xx51 = float.Parse (dataweb1 [200]);
+		float yy51 = float.Parse (dataweb1 [201]);
+		float zz51 = float.Parse (dataweb1 [202]);
+		float scale51 = float.Parse (dataweb1 [203]);
 
-		float xx52 = float.Parse (dataweb1 [202]);
-		float yy52 = float.Parse (dataweb1 [203]);
-		float zz52 = float.Parse (dataweb1 [204]);
-		float scale52 = float.Parse (dataweb1 [205]);
+		float xx52 = float.Parse (dataweb1 [204]);
+		float yy52 = float.Parse (dataweb1 [205]);
+		float zz52 = float.Parse (dataweb1 [206]);
+		float scale52 = float.Parse (dataweb1 [207]);
 
-		float xx53 = float.Parse (dataweb1 [206]);
-		float yy53 = float.Parse (dataweb1 [207]);
-		float zz53 = float.Parse (dataweb1 [208]);
-		float scale53 = float.Parse (dataweb1 [209]);
+		float xx53 = float.Parse (dataweb1 [208]);
+		float yy53 = float.Parse (dataweb1 [209]);
+		float zz53 = float.Parse (dataweb1 [210]);
+		float scale53 = float.Parse (dataweb1 [211]);
 
-		float xx54 = float.Parse (dataweb1 [210]);
-		float yy54 = float.Parse (dataweb1 [211]);
-		float zz54 = float.Parse (dataweb1 [212]);
-		float scale54 = float.Parse (dataweb1 [213]);
+		float xx54 = float.Parse (dataweb1 [212]);
+		float yy54 = float.Parse (dataweb1 [213]);
+		float zz54 = float.Parse (dataweb1 [214]);
+		float scale54 = float.Parse (dataweb1 [215]);
 		
-		float xx55 = float.Parse (dataweb1 [214]);
-		float yy55 = float.Parse (dataweb1 [215]);
-		float zz55 = float.Parse (dataweb1 [216]);
-		float scale55 = float.Parse (dataweb1 [217]);
+		float xx55 = float.Parse (dataweb1 [216]);
+		float yy55 = float.Parse (dataweb1 [217]);
+		float zz55 = float.Parse (dataweb1 [218]);
+		float scale55 = float.Parse (dataweb1 [219]);
 
-		float xx56 = float.Parse (dataweb1 [218]);
-		float yy56 = float.Parse (dataweb1 [219]);
-		float zz56 = float.Parse (dataweb1 [220]);
-		float scale56 = float.Parse (dataweb1 [221]);
+		float xx56 = float.Parse (dataweb1 [220]);
+		float yy56 = float.Parse (dataweb1 [221]);
+		float zz56 = float.Parse (dataweb1 [222]);
+		float scale56 = float.Parse (dataweb1 [223]);
 		
-		float xx57 = float.Parse (dataweb1 [222]);
-		float yy57 = float.Parse (dataweb1 [223]);
-		float zz57 = float.Parse (dataweb1 [224]);
-		float scale57 = float.Parse (dataweb1 [225]);
+		float xx57 = float.Parse (dataweb1 [224]);
+		float yy57 = float.Parse (dataweb1 [225]);
+		float zz57 = float.Parse (dataweb1 [226]);
+		float scale57 = float.Parse (dataweb1 [227]);
 
-		float xx58 = float.Parse (dataweb1 [226]);
-		float yy58 = float.Parse (dataweb1 [227]);
-		float zz58 = float.Parse (dataweb1 [228]);
-		float scale58 = float.Parse (dataweb1 [229]);
+		float xx58 = float.Parse (dataweb1 [228]);
+		float yy58 = float.Parse (dataweb1 [229]);
+		float zz58 = float.Parse (dataweb1 [230]);
+		float scale58 = float.Parse (dataweb1 [231]);
 		
-		float xx59 = float.Parse (dataweb1 [230]);
-		float yy59 = float.Parse (dataweb1 [231]);
-		float zz59 = float.Parse (dataweb1 [232]);
-		float scale59 = float.Parse (dataweb1 [233]);
+		float xx59 = float.Parse (dataweb1 [232]);
+		float yy59 = float.Parse (dataweb1 [233]);
+		float zz59 = float.Parse (dataweb1 [234]);
+		float scale59 = float.Parse (dataweb1 [235]);
 		
-		float xx60 = float.Parse (dataweb1 [234]);
-		float yy60 = float.Parse (dataweb1 [235]);
-		float zz60 = float.Parse (dataweb1 [236]);
-		float scale60 = float.Parse (dataweb1 [237]);
+		float xx60 = float.Parse (dataweb1 [236]);
+		float yy60 = float.Parse (dataweb1 [237]);
+		float zz60 = float.Parse (dataweb1 [238]);
+		float scale60 = float.Parse (dataweb1 [239]);
 
-		float xx61 = float.Parse (dataweb1 [238]);
-		float yy61 = float.Parse (dataweb1 [239]);
-		float zz61 = float.Parse (dataweb1 [240]);
-		float scale61 = float.Parse (dataweb1 [241]);
+		float xx61 = float.Parse (dataweb1 [240]);
+		float yy61 = float.Parse (dataweb1 [241]);
+		float zz61 = float.Parse (dataweb1 [242]);
+		float scale61 = float.Parse (dataweb1 [243]);
 		
-		float xx62 = float.Parse (dataweb1 [242]);
-		float yy62 = float.Parse (dataweb1 [243]);
-		float zz62 = float.Parse (dataweb1 [244]);
-		float scale62 = float.Parse (dataweb1 [245]);
+		float xx62 = float.Parse (dataweb1 [244]);
+		float yy62 = float.Parse (dataweb1 [245]);
+		float zz62 = float.Parse (dataweb1 [246]);
+		float scale62 = float.Parse (dataweb1 [247]);
 
-		float xx63 = float.Parse (dataweb1 [246]);
-		float yy63 = float.Parse (dataweb1 [247]);
-		float zz63 = float.Parse (dataweb1 [248]);
-		float scale63 = float.Parse (dataweb1 [249]);
+		float xx63 = float.Parse (dataweb1 [248]);
+		float yy63 = float.Parse (dataweb1 [249]);
+		float zz63 = float.Parse (dataweb1 [250]);
+		float scale63 = float.Parse (dataweb1 [251]);
 
-		float xx64 = float.Parse (dataweb1 [250]);
-		float yy64 = float.Parse (dataweb1 [251]);
-		float zz64 = float.Parse (dataweb1 [252]);
-		float scale64 = float.Parse (dataweb1 [253]);
+		float xx64 = float.Parse (dataweb1 [252]);
+		float yy64 = float.Parse (dataweb1 [253]);
+		float zz64 = float.Parse (dataweb1 [254]);
+		float scale64 = float.Parse (dataweb1 [255]);
 
-		float xx65 = float.Parse (dataweb1 [254]);
-		float yy65 = float.Parse (dataweb1 [255]);
-		float zz65 = float.Parse (dataweb1 [256]);
-		float scale65 = float.Parse (dataweb1 [257]);
+		float xx65 = float.Parse (dataweb1 [256]);
+		float yy65 = float.Parse (dataweb1 [257]);
+		float zz65 = float.Parse (dataweb1 [258]);
+		float scale65 = float.Parse (dataweb1 [259]);
 
-		float xx66 = float.Parse (dataweb1 [258]);
-		float yy66 = float.Parse (dataweb1 [259]);
-		float zz66 = float.Parse (dataweb1 [260]);
-		float scale66 = float.Parse (dataweb1 [261]);
+		float xx66 = float.Parse (dataweb1 [260]);
+		float yy66 = float.Parse (dataweb1 [261]);
+		float zz66 = float.Parse (dataweb1 [262]);
+		float scale66 = float.Parse (dataweb1 [263]);
 
-		float xx67 = float.Parse (dataweb1 [262]);
-		float yy67 = float.Parse (dataweb1 [263]);
-		float zz67 = float.Parse (dataweb1 [264]);
-		float scale67 = float.Parse (dataweb1 [265]);
+		float xx67 = float.Parse (dataweb1 [264]);
+		float yy67 = float.Parse (dataweb1 [265]);
+		float zz67 = float.Parse (dataweb1 [266]);
+		float scale67 = float.Parse (dataweb1 [267]);
 
-		float xx68 = float.Parse (dataweb1 [266]);
-		float yy68 = float.Parse (dataweb1 [267]);
-		float zz68 = float.Parse (dataweb1 [268]);
-		float scale68 = float.Parse (dataweb1 [269]);
+		float xx68 = float.Parse (dataweb1 [268]);
+		float yy68 = float.Parse (dataweb1 [269]);
+		float zz68 = float.Parse (dataweb1 [270]);
+		float scale68 = float.Parse (dataweb1 [271]);
 
-		float xx69 = float.Parse (dataweb1 [270]);
-		float yy69 = float.Parse (dataweb1 [271]);
-		float zz69 = float.Parse (dataweb1 [272]);
-		float scale69 = float.Parse (dataweb1 [273]);
+		float xx69 = float.Parse (dataweb1 [272]);
+		float yy69 = float.Parse (dataweb1 [273]);
+		float zz69 = float.Parse (dataweb1 [274]);
+		float scale69 = float.Parse (dataweb1 [275]);
 
-		float xx70 = float.Parse (dataweb1 [274]);
-		float yy70 = float.Parse (dataweb1 [275]);
-		float zz70 = float.Parse (dataweb1 [276]);
-		float scale70 = float.Parse (dataweb1 [277]);
+		float xx70 = float.Parse (dataweb1 [276]);
+		float yy70 = float.Parse (dataweb1 [277]);
+		float zz70 = float.Parse (dataweb1 [278]);
+		float scale70 = float.Parse (dataweb1 [279]);
 
-		float xx71 = float.Parse (dataweb1 [278]);
-		float yy71 = float.Parse (dataweb1 [279]);
-		float zz71 = float.Parse (dataweb1 [280]);
-		float scale71 = float.Parse (dataweb1 [281]);
+		float xx71 = float.Parse (dataweb1 [280]);
+		float yy71 = float.Parse (dataweb1 [281]);
+		float zz71 = float.Parse (dataweb1 [282]);
+		float scale71 = float.Parse (dataweb1 [283]);
 
-		float xx72 = float.Parse (dataweb1 [282]);
-		float yy72 = float.Parse (dataweb1 [283]);
-		float zz72 = float.Parse (dataweb1 [284]);
-		float scale72 = float.Parse (dataweb1 [285]);
+		float xx72 = float.Parse (dataweb1 [284]);
+		float yy72 = float.Parse (dataweb1 [285]);
+		float zz72 = float.Parse (dataweb1 [286]);
+		float scale72 = float.Parse (dataweb1 [287]);
 
-		float xx73 = float.Parse (dataweb1 [286]);
-		float yy73 = float.Parse (dataweb1 [287]);
-		float zz73 = float.Parse (dataweb1 [288]);
-		float scale73 = float.Parse (dataweb1 [289]);
+		float xx73 = float.Parse (dataweb1 [288]);
+		float yy73 = float.Parse (dataweb1 [289]);
+		float zz73 = float.Parse (dataweb1 [290]);
+		float scale73 = float.Parse (dataweb1 [291]);
 
-		float xx74 = float.Parse (dataweb1 [290]);
-		float yy74 = float.Parse (dataweb1 [291]);
-		float zz74 = float.Parse (dataweb1 [292]);
-		float scale74 = float.Parse (dataweb1 [293]);
+		float xx74 = float.Parse (dataweb1 [292]);
+		float yy74 = float.Parse (dataweb1 [293]);
+		float zz74 = float.Parse (dataweb1 [294]);
+		float scale74 = float.Parse (dataweb1 [295]);
 		
-		float xx75 = float.Parse (dataweb1 [294]);
-		float yy75 = float.Parse (dataweb1 [295]);
-		float zz75 = float.Parse (dataweb1 [296]);
-		float scale75 = float.Parse (dataweb1 [297]);
+		float xx75 = float.Parse (dataweb1 [296]);
+		float yy75 = float.Parse (dataweb1 [297]);
+		float zz75 = float.Parse (dataweb1 [298]);
+		float scale75 = float.Parse (dataweb1 [299]);
 		
-		float xx76 = float.Parse (dataweb1 [298]);
-		float yy76 = float.Parse (dataweb1 [299]);
-		float zz76 = float.Parse (dataweb1 [300]);
-		float scale76 = float.Parse (dataweb1 [301]);
+		float xx76 = float.Parse (dataweb1 [300]);
+		float yy76 = float.Parse (dataweb1 [301]);
+		float zz76 = float.Parse (dataweb1 [302]);
+		float scale76 = float.Parse (dataweb1 [303]);
 		
-		float xx77 = float.Parse (dataweb1 [302]);
-		float yy77 = float.Parse (dataweb1 [303]);
-		float zz77 = float.Parse (dataweb1 [304]);
-		float scale77 = float.Parse (dataweb1 [305]);
+		float xx77 = float.Parse (dataweb1 [304]);
+		float yy77 = float.Parse (dataweb1 [305]);
+		float zz77 = float.Parse (dataweb1 [306]);
+		float scale77 = float.Parse (dataweb1 [307]);
 		
-		float xx78 = float.Parse (dataweb1 [306]);
-		float yy78 = float.Parse (dataweb1 [307]);
-		float zz78 = float.Parse (dataweb1 [308]);
-		float scale78 = float.Parse (dataweb1 [309]);
+		float xx78 = float.Parse (dataweb1 [308]);
+		float yy78 = float.Parse (dataweb1 [309]);
+		float zz78 = float.Parse (dataweb1 [310]);
+		float scale78 = float.Parse (dataweb1 [311]);
 		
-		float xx79 = float.Parse (dataweb1 [310]);
-		float yy79 = float.Parse (dataweb1 [311]);
-		float zz79 = float.Parse (dataweb1 [312]);
-		float scale79 = float.Parse (dataweb1 [313]);
+		float xx79 = float.Parse (dataweb1 [312]);
+		float yy79 = float.Parse (dataweb1 [313]);
+		float zz79 = float.Parse (dataweb1 [314]);
+		float scale79 = float.Parse (dataweb1 [315]);
 
-		float xx80 = float.Parse (dataweb1 [314]);
-		float yy80 = float.Parse (dataweb1 [315]);
-		float zz80 = float.Parse (dataweb1 [316]);
-		float scale80 = float.Parse (dataweb1 [317]);
+		float xx80 = float.Parse (dataweb1 [316]);
+		float yy80 = float.Parse (dataweb1 [317]);
+		float zz80 = float.Parse (dataweb1 [318]);
+		float scale80 = float.Parse (dataweb1 [319]);
 		
-		float xx81 = float.Parse (dataweb1 [318]);
-		float yy81 = float.Parse (dataweb1 [319]);
-		float zz81 = float.Parse (dataweb1 [320]);
-		float scale81 = float.Parse (dataweb1 [321]);
+		float xx81 = float.Parse (dataweb1 [320]);
+		float yy81 = float.Parse (dataweb1 [321]);
+		float zz81 = float.Parse (dataweb1 [322]);
+		float scale81 = float.Parse (dataweb1 [323]);
 
-		float xx82 = float.Parse (dataweb1 [322]);
-		float yy82 = float.Parse (dataweb1 [323]);
-		float zz82 = float.Parse (dataweb1 [324]);
-		float scale82 = float.Parse (dataweb1 [325]);
+		float xx82 = float.Parse (dataweb1 [324]);
+		float yy82 = float.Parse (dataweb1 [325]);
+		float zz82 = float.Parse (dataweb1 [326]);
+		float scale82 = float.Parse (dataweb1 [327]);
 
-		float xx83 = float.Parse (dataweb1 [326]);
-		float yy83 = float.Parse (dataweb1 [327]);
-		float zz83 = float.Parse (dataweb1 [328]);
-		float scale83 = float.Parse (dataweb1 [329]);
+		float xx83 = float.Parse (dataweb1 [328]);
+		float yy83 = float.Parse (dataweb1 [329]);
+		float zz83 = float.Parse (dataweb1 [330]);
+		float scale83 = float.Parse (dataweb1 [331]);
 
-		float xx84 = float.Parse (dataweb1 [330]);
-		float yy84 = float.Parse (dataweb1 [331]);
-		float zz84 = float.Parse (dataweb1 [332]);
-		float scale84 = float.Parse (dataweb1 [333]);
+		float xx84 = float.Parse (dataweb1 [332]);
+		float yy84 = float.Parse (dataweb1 [333]);
+		float zz84 = float.Parse (dataweb1 [334]);
+		float scale84 = float.Parse (dataweb1 [335]);
 		
-		float xx85 = float.Parse (dataweb1 [334]);
-		float yy85 = float.Parse (dataweb1 [335]);
-		float zz85 = float.Parse (dataweb1 [336]);
-		float scale85 = float.Parse (dataweb1 [337]);
+		float xx85 = float.Parse (dataweb1 [336]);
+		float yy85 = float.Parse (dataweb1 [337]);
+		float zz85 = float.Parse (dataweb1 [338]);
+		float scale85 = float.Parse (dataweb1 [339]);
 		
-		float xx86 = float.Parse (dataweb1 [338]);
-		float yy86 = float.Parse (dataweb1 [339]);
-		float zz86 = float.Parse (dataweb1 [340]);
-		float scale86 = float.Parse (dataweb1 [341]);
+		float xx86 = float.Parse (dataweb1 [340]);
+		float yy86 = float.Parse (dataweb1 [341]);
+		float zz86 = float.Parse (dataweb1 [342]);
+		float scale86 = float.Parse (dataweb1 [343]);
 		
-		float xx87 = float.Parse (dataweb1 [342]);
-		float yy87 = float.Parse (dataweb1 [343]);
-		float zz87 = float.Parse (dataweb1 [344]);
-		float scale87 = float.Parse (dataweb1 [345]);
+		float xx87 = float.Parse (dataweb1 [344]);
+		float yy87 = float.Parse (dataweb1 [345]);
+		float zz87 = float.Parse (dataweb1 [346]);
+		float scale87 = float.Parse (dataweb1 [347]);
 		
-		float xx88 = float.Parse (dataweb1 [346]);
-		float yy88 = float.Parse (dataweb1 [347]);
-		float zz88 = float.Parse (dataweb1 [348]);
-		float scale88 = float.Parse (dataweb1 [349]);
+		float xx88 = float.Parse (dataweb1 [348]);
+		float yy88 = float.Parse (dataweb1 [349]);
+		float zz88 = float.Parse (dataweb1 [350]);
+		float scale88 = float.Parse (dataweb1 [351]);
 		
-		float xx89 = float.Parse (dataweb1 [350]);
-		float yy89 = float.Parse (dataweb1 [351]);
-		float zz89 = float.Parse (dataweb1 [352]);
-		float scale89 = float.Parse (dataweb1 [353]);
+		float xx89 = float.Parse (dataweb1 [352]);
+		float yy89 = float.Parse (dataweb1 [353]);
+		float zz89 = float.Parse (dataweb1 [354]);
+		float scale89 = float.Parse (dataweb1 [355]);
 		
-		float xx90 = float.Parse (dataweb1 [354]);
-		float yy90 = float.Parse (dataweb1 [355]);
-		float zz90 = float.Parse (dataweb1 [356]);
-		float scale90 = float.Parse (dataweb1 [357]);
+		float xx90 = float.Parse (dataweb1 [356]);
+		float yy90 = float.Parse (dataweb1 [357]);
+		float zz90 = float.Parse (dataweb1 [358]);
+		float scale90 = float.Parse (dataweb1 [359]);
 		
-		float xx91 = float.Parse (dataweb1 [358]);
-		float yy91 = float.Parse (dataweb1 [359]);
-		float zz91 = float.Parse (dataweb1 [360]);
-		float scale91 = float.Parse (dataweb1 [361]);
+		float xx91 = float.Parse (dataweb1 [360]);
+		float yy91 = float.Parse (dataweb1 [361]);
+		float zz91 = float.Parse (dataweb1 [362]);
+		float scale91 = float.Parse (dataweb1 [363]);
 
-		float xx92 = float.Parse (dataweb1 [362]);
-		float yy92 = float.Parse (dataweb1 [363]);
-		float zz92 = float.Parse (dataweb1 [364]);
-		float scale92 = float.Parse (dataweb1 [365]);
+		float xx92 = float.Parse (dataweb1 [364]);
+		float yy92 = float.Parse (dataweb1 [365]);
+		float zz92 = float.Parse (dataweb1 [366]);
+		float scale92 = float.Parse (dataweb1 [367]);
 
-		float xx93 = float.Parse (dataweb1 [366]);
-		float yy93 = float.Parse (dataweb1 [367]);
-		float zz93 = float.Parse (dataweb1 [368]);
-		float scale93 = float.Parse (dataweb1 [369]);
+		float xx93 = float.Parse (dataweb1 [368]);
+		float yy93 = float.Parse (dataweb1 [369]);
+		float zz93 = float.Parse (dataweb1 [370]);
+		float scale93 = float.Parse (dataweb1 [371]);
 
-		float xx94 = float.Parse (dataweb1 [370]);
-		float yy94 = float.Parse (dataweb1 [371]);
-		float zz94 = float.Parse (dataweb1 [372]);
-		float scale94 = float.Parse (dataweb1 [373]);
+		float xx94 = float.Parse (dataweb1 [372]);
+		float yy94 = float.Parse (dataweb1 [373]);
+		float zz94 = float.Parse (dataweb1 [374]);
+		float scale94 = float.Parse (dataweb1 [375]);
 
-		float xx95 = float.Parse (dataweb1 [374]);
-		float yy95 = float.Parse (dataweb1 [375]);
-		float zz95 = float.Parse (dataweb1 [376]);
-		float scale95 = float.Parse (dataweb1 [377]);
+		float xx95 = float.Parse (dataweb1 [376]);
+		float yy95 = float.Parse (dataweb1 [377]);
+		float zz95 = float.Parse (dataweb1 [378]);
+		float scale95 = float.Parse (dataweb1 [379]);
 		
-		float xx96 = float.Parse (dataweb1 [378]);
-		float yy96 = float.Parse (dataweb1 [379]);
-		float zz96 = float.Parse (dataweb1 [380]);
-		float scale96 = float.Parse (dataweb1 [381]);
+		float xx96 = float.Parse (dataweb1 [380]);
+		float yy96 = float.Parse (dataweb1 [381]);
+		float zz96 = float.Parse (dataweb1 [382]);
+		float scale96 = float.Parse (dataweb1 [383]);
 
-		float xx97 = float.Parse (dataweb1 [382]);
-		float yy97 = float.Parse (dataweb1 [383]);
-		float zz97 = float.Parse (dataweb1 [384]);
-		float scale97 = float.Parse (dataweb1 [385]);
+		float xx97 = float.Parse (dataweb1 [384]);
+		float yy97 = float.Parse (dataweb1 [385]);
+		float zz97 = float.Parse (dataweb1 [386]);
+		float scale97 = float.Parse (dataweb1 [387]);
 
-		float xx98 = float.Parse (dataweb1 [386]);
-		float yy98 = float.Parse (dataweb1 [387]);
-		float zz98 = float.Parse (dataweb1 [388]);
-		float scale98 = float.Parse (dataweb1 [389]);
+		float xx98 = float.Parse (dataweb1 [388]);
+		float yy98 = float.Parse (dataweb1 [389]);
+		float zz98 = float.Parse (dataweb1 [390]);
+		float scale98 = float.Parse (dataweb1 [391]);
 
-		float xx99 = float.Parse (dataweb1 [390]);
-		float yy99 = float.Parse (dataweb1 [391]);
-		float zz99 = float.Parse (dataweb1 [392]);
-		float scale99 = float.Parse (dataweb1 [393]);
+		float xx99 = float.Parse (dataweb1 [392]);
+		float yy99 = float.Parse (dataweb1 [393]);
+		float zz99 = float.Parse (dataweb1 [394]);
+		float scale99 = float.Parse (dataweb1 [395]);
 
 		// Object 100 starts at index 4 * 99 = 396 and ends at 399.
-		float xx100 = float.Parse (dataweb1 [394]);
-		float yy100 = float.Parse (dataweb1 [395]);
-		float zz100 = float.Parse (dataweb1 [396]);
-		float scale100 = float.Parse (dataweb1 [397]);
+		float xx100 = float.Parse (dataweb1 [396]);
+		float yy100 = float.Parse (dataweb1 [397]);
+		float zz100 = float.Parse (dataweb1 [398]);
+		float scale100 = float.Parse (dataweb1 [399]);
 		
 		
-		// Object 101 reads up to index 401, so the response must split into at least 402 tokens. A
+		// Object 101 reads up to index 403, so the response must split into at least 404 tokens. A
 		// shorter response throws an IndexOutOfRangeException here or earlier, which ends the
 		// coroutine before any key is written.
-		float xx101 = float.Parse (dataweb1 [398]);
-		float yy101 = float.Parse (dataweb1 [399]);
-		float zz101 = float.Parse (dataweb1 [400]);
-		float scale101 = float.Parse (dataweb1 [401]);
+		float xx101 = float.Parse (dataweb1 [400]);
+		float yy101 = float.Parse (dataweb1 [401]);
+		float zz101 = float.Parse (dataweb1 [402]);
+		float scale101 = float.Parse (dataweb1 [403]);
 
 		// Every raw token from index 0 to 400 is logged one line at a time. This runs after the
 		// parsing, so it only happens when the whole response parsed. On a device build each line
