@@ -16,7 +16,7 @@ public class editobject2 : MonoBehaviour {
 	public float gridY = 5f;
 	public float spacing = 2f;
 	private GameObject[] Tiles = new GameObject[Size];
-	public static int Size;
+	public static int Size = 5;
 	void Start () {
 		for (int i=0;i<5;i++)
 		{

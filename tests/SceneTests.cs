@@ -42,6 +42,14 @@ public class SceneTests : SceneTest
     }
 
     [Fact]
+    public void Editobject2PlacesFiveTiles()
+    {
+        Script<editobject2>();
+        Frames(1);
+        Assert.Equal(5, Named("Tile(Clone)").Length);
+    }
+
+    [Fact]
     public void Looping1PlacesTilesAndFourRowsOfSaiz1()
     {
         PlayerPrefs.SetInt("saiz1", 3);
