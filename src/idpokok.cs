@@ -6,7 +6,7 @@ public class idpokok : MonoBehaviour {
 	string db_idpokok = "http://treeplot.example/allpbitdocuments/callnopokok.php";
 	// Use this for initialization
 	void Start () {
-	
+		StartCoroutine (id_pokok ());
 	}
 	
 	// Update is called once per frame
