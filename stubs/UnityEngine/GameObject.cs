@@ -1,6 +1,5 @@
 // Stands in for part of the Unity engine: an object of the scene and the scripts it carries.
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
