@@ -23,6 +23,10 @@ public class playertrypref : MonoBehaviour
 
         PlayerPrefs.SetInt("saiz", satu);
         PlayerPrefs.SetInt("saiz1", satu1);
+        myVariable = PlayerPrefs.GetInt("saiz");
+        myVariable1 = PlayerPrefs.GetInt("saiz1");
+        print(myVariable);
+        print(myVariable1);
 
     }
     // Use this for initialization
@@ -32,12 +36,6 @@ public class playertrypref : MonoBehaviour
 
 
         StartCoroutine(LoadScores());
-        // These are read before the coroutine finishes, so they show values from an earlier run,
-        // or 0.
-        myVariable = PlayerPrefs.GetInt("saiz");
-        myVariable1 = PlayerPrefs.GetInt("saiz1");
-        print(myVariable);
-        print(myVariable1);
 
     }
 

@@ -63,14 +63,14 @@ public class DownloadTests : SceneTest
     }
 
     [Fact]
-    public void PlayertryprefStoresBothCountsAndShowsTheOldOnes()
+    public void PlayertryprefStoresBothCountsAndShowsThem()
     {
         PlayerPrefs.SetInt("saiz", 7);
         Reply("gamedata.example/loginsystem/PHPCode/totalrow.php", "42");
         Reply("gamedata.example/loginsystem/PHPCode/alphatest1.php", "5");
         playertrypref script = Script<playertrypref>();
         Frames(2);
-        Assert.Equal(7, script.myVariable);
+        Assert.Equal(42, script.myVariable);
         Assert.Equal(42, PlayerPrefs.GetInt("saiz"));
         Assert.Equal(5, PlayerPrefs.GetInt("saiz1"));
     }
