@@ -15,9 +15,14 @@ public class calldata : MonoBehaviour
         WWW webRequestx1b = new WWW(db_urlposx1b);
         yield return webRequestx1b;
         string[] splitdata2 = null;
-        // The body is slash-separated fields. With fewer than three parts the indexing below
-        // throws, and the later labels are left unset.
+        // The body is slash-separated fields. A failed request, or fewer than three parts, is
+        // logged and changes no label.
         splitdata2 = webRequestx1b.text.Split('/');
+        if (webRequestx1b.error != null || splitdata2.Length < 3)
+        {
+            Debug.Log(webRequestx1b.error ?? "Fewer than three parts: " + webRequestx1b.text);
+            yield break;
+        }
         data1.text = splitdata2[0];
         data2.text = splitdata2[1];
         data3.text = splitdata2[2];

@@ -138,8 +138,13 @@ public class demotestallwithtext : MonoBehaviour
         string[] dataweb2b = webRequestx1b2.text.Split('/');
 
 
-        // Needs at least 100 pieces. With fewer, the first missing index throws and the coroutine
-        // stops, leaving the labels before it set and the rest unchanged.
+        // Needs at least 100 pieces. A failed request, or fewer pieces, is logged and changes no
+        // label.
+        if (webRequestx1b2.error != null || dataweb2b.Length < 100)
+        {
+            Debug.Log(webRequestx1b2.error ?? "Fewer than 100 pieces: " + webRequestx1b2.text);
+            yield break;
+        }
         data1.text = dataweb2b[0];
         data2.text = dataweb2b[1];
         data3.text = dataweb2b[2];

@@ -10,6 +10,11 @@ public class DownloadTests : SceneTest
         calldata script = Script<calldata>();
         Frames(2);
         Assert.Equal(new[] { "a", "b", "c" }, new[] { script.data1.text, script.data2.text, script.data3.text });
+
+        Reply("gamedata.example/phpload/position/idpokokphp/loadidpokok1c.php", "x/y");
+        calldata shortReply = Script<calldata>();
+        Frames(2);
+        Assert.Null(shortReply.data1.text);
     }
 
     [Fact]
@@ -20,6 +25,11 @@ public class DownloadTests : SceneTest
         Frames(2);
         Assert.Equal("0", script.data1.text);
         Assert.Equal("9", script.data10.text);
+
+        Reply("gamedata.example/phpload/semuadata/loadwholedata.php", Numbers(9));
+        demotestall shortReply = Script<demotestall>();
+        Frames(2);
+        Assert.Null(shortReply.data1.text);
     }
 
     [Fact]
@@ -32,6 +42,11 @@ public class DownloadTests : SceneTest
         Assert.Equal("99", script.data100.text);
         Assert.Equal("pokok99", script.Tilespanel[99].name);
         Assert.Equal("text0", script.Tilestext[0].name);
+
+        Reply("scoreboard.example/positions/allpos.php", Numbers(99));
+        demotestallwithtext shortReply = Script<demotestallwithtext>();
+        Frames(2);
+        Assert.Null(shortReply.data1.text);
     }
 
     [Fact]
