@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -41,9 +42,10 @@ public class loadmultiplevaluev3 : MonoBehaviour {
 		// string at that spot. Parsing an empty string throws, so an empty entry at any index read
 		// below ends the coroutine.
 		string [] dataweb1 = webRequestx1b.text.Split ('/');
-		// float.Parse uses the device's current culture. Under a culture with a comma decimal
-		// separator, "1.5" is read differently or fails. The text must match the culture the game
-		// runs under.
+		// The server writes '.' as the decimal mark, so the values are parsed in the invariant
+		// culture, whatever the device's; the device's culture is put back after the last one.
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 		float xx1 = float.Parse (dataweb1 [0]);
 		float yy1 = float.Parse (dataweb1 [1]);
 		float zz1 = float.Parse (dataweb1 [2]);
@@ -433,6 +435,7 @@ public class loadmultiplevaluev3 : MonoBehaviour {
 		// This is the highest index read, so the split list needs at least 297 entries. A shorter
 		// response throws IndexOutOfRangeException here or earlier, and nothing is saved.
 		float zz95 = float.Parse (dataweb1 [296]);
+		CultureInfo.CurrentCulture = culture;
 
 
 		// Logs one line per entry for indices 0 to 295. This runs only after all parsing has

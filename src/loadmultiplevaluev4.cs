@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.Globalization;
 using UnityEngine.UI;
 
 /// <summary>
@@ -34,13 +35,15 @@ public class loadmultiplevaluev4 : MonoBehaviour {
 		string[] dataweb1 = (webRequestx1b.text.Split('/'));
 	
 
+		// The server writes '.' as the decimal mark, so the tokens are parsed in the invariant
+		// culture, whatever the device's; the device's culture is put back after the last one.
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+
 		// Each object takes four consecutive tokens in the order x, y, z, scale. Object n starts
 		// at index 4 * (n - 1). For example, object 5 reads indices 16, 17, 18 and 19. Adding or
 		// reordering fields on the server shifts every object after the change.
 		float xx1 = float.Parse (dataweb1 [0]);
-		// float.Parse uses the current culture. On a device whose locale uses a comma as the
-		// decimal mark, a value such as "1.5" will not parse as one and a half. The server format
-		// and the device locale have to agree.
 		float yy1 = float.Parse (dataweb1 [1]);
 		float zz1 = float.Parse (dataweb1 [2]);
 		float scale1 = float.Parse (dataweb1 [3]);
@@ -553,6 +556,7 @@ public class loadmultiplevaluev4 : MonoBehaviour {
 		float yy101 = float.Parse (dataweb1 [401]);
 		float zz101 = float.Parse (dataweb1 [402]);
 		float scale101 = float.Parse (dataweb1 [403]);
+		CultureInfo.CurrentCulture = culture;
 
 		// Every raw token from index 0 to 400 is logged one line at a time. This runs after the
 		// parsing, so it only happens when the whole response parsed. On a device build each line

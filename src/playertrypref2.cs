@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Globalization;
 using UnityEngine;
 
 public class playertrypref2 : MonoBehaviour
@@ -106,13 +107,13 @@ public class playertrypref2 : MonoBehaviour
 
 
 
-        // float.Parse uses the current culture, so a device whose decimal separator is a comma
-        // reads "1.5" differently or throws. An empty or non-numeric response throws
+        // The server writes '.' as the decimal mark, so each value is read in the invariant
+        // culture, whatever the device's. An empty or non-numeric response throws
         // FormatException, which ends the coroutine here, so none of the fifteen preferences below
         // get written.
-        float xx1 = float.Parse(x1);
-        float yy1 = float.Parse(y1);
-        float zz1 = float.Parse(z1);
+        float xx1 = float.Parse(x1, CultureInfo.InvariantCulture);
+        float yy1 = float.Parse(y1, CultureInfo.InvariantCulture);
+        float zz1 = float.Parse(z1, CultureInfo.InvariantCulture);
 
 
 
@@ -120,9 +121,9 @@ public class playertrypref2 : MonoBehaviour
         string x2 = webRequestx2.text;
         string y2 = webRequesty2.text;
         string z2 = webRequestz2.text;
-        float xx2 = float.Parse(x2);
-        float yy2 = float.Parse(y2);
-        float zz2 = float.Parse(z2);
+        float xx2 = float.Parse(x2, CultureInfo.InvariantCulture);
+        float yy2 = float.Parse(y2, CultureInfo.InvariantCulture);
+        float zz2 = float.Parse(z2, CultureInfo.InvariantCulture);
 
 
 
@@ -130,9 +131,9 @@ public class playertrypref2 : MonoBehaviour
         string x3 = webRequestx3.text;
         string y3 = webRequesty3.text;
         string z3 = webRequestz3.text;
-        float xx3 = float.Parse(x3);
-        float yy3 = float.Parse(y3);
-        float zz3 = float.Parse(z3);
+        float xx3 = float.Parse(x3, CultureInfo.InvariantCulture);
+        float yy3 = float.Parse(y3, CultureInfo.InvariantCulture);
+        float zz3 = float.Parse(z3, CultureInfo.InvariantCulture);
 
 
 
@@ -140,17 +141,17 @@ public class playertrypref2 : MonoBehaviour
         string x4 = webRequestx4.text;
         string y4 = webRequesty4.text;
         string z4 = webRequestz4.text;
-        float xx4 = float.Parse(x4);
-        float yyy4 = float.Parse(y4);
-        float zz4 = float.Parse(z4);
+        float xx4 = float.Parse(x4, CultureInfo.InvariantCulture);
+        float yyy4 = float.Parse(y4, CultureInfo.InvariantCulture);
+        float zz4 = float.Parse(z4, CultureInfo.InvariantCulture);
 
 
         string x5 = webRequestx5.text;
         string y5 = webRequesty5.text;
         string z5 = webRequestz5.text;
-        float xx5 = float.Parse(x5);
-        float yy5 = float.Parse(y5);
-        float zz5 = float.Parse(z5);
+        float xx5 = float.Parse(x5, CultureInfo.InvariantCulture);
+        float yy5 = float.Parse(y5, CultureInfo.InvariantCulture);
+        float zz5 = float.Parse(z5, CultureInfo.InvariantCulture);
 
         // Every value is parsed before any preference is set, so the five positions are stored
         // together or not at all; a single bad response leaves all previous values untouched.

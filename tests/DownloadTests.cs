@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -90,23 +91,24 @@ public class DownloadTests : SceneTest
         Assert.Equal(5, PlayerPrefs.GetInt("saiz1"));
     }
 
-    // Position n's x, y and z read 10n, 10n + 1 and 10n + 2; the reply named bad, such as "5z", is no number.
+    // Position n's x, y and z read 10n + 0.5, 10n + 1.5 and 10n + 2.5; the reply named bad, such as "5z", is no number.
     void ReplyPositions(string bad)
     {
         for (int n = 1; n <= 5; n++)
             for (int axis = 0; axis < 3; axis++)
-                Reply("gamedata.example/phpload/position/load" + "xyz"[axis] + n + ".php", bad == "" + n + "xyz"[axis] ? "none" : "" + (10 * n + axis));
+                Reply("gamedata.example/phpload/position/load" + "xyz"[axis] + n + ".php", bad == "" + n + "xyz"[axis] ? "none" : (10 * n + axis) + ".5");
     }
 
     [Fact]
-    public void Playertrypref2StoresFivePositions()
+    public void Playertrypref2StoresFivePositionsWhateverTheCulture()
     {
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         ReplyPositions(null);
         Script<playertrypref2>();
         Frames(16);
-        Assert.Equal(10f, PlayerPrefs.GetFloat("locx1"));
-        Assert.Equal(51f, PlayerPrefs.GetFloat("locy5"));
-        Assert.Equal(52f, PlayerPrefs.GetFloat("locz5"));
+        Assert.Equal(10.5f, PlayerPrefs.GetFloat("locx1"));
+        Assert.Equal(51.5f, PlayerPrefs.GetFloat("locy5"));
+        Assert.Equal(52.5f, PlayerPrefs.GetFloat("locz5"));
     }
 
     [Fact]
@@ -119,11 +121,14 @@ public class DownloadTests : SceneTest
     }
 
     [Fact]
-    public void Loadmultiplevaluev3StoresAtTheIndicesItNames()
+    public void Loadmultiplevaluev3StoresAtTheIndicesItNamesWhateverTheCulture()
     {
-        Reply("positions.example/phpload/position/idpokokphp/loadidpokok1c.php", Numbers(297));
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        Reply("positions.example/phpload/position/idpokokphp/loadidpokok1c.php", "0.5" + Numbers(297).Substring(1));
         Script<loadmultiplevaluev3>();
         Frames(2);
+        Assert.Equal(0.5f, PlayerPrefs.GetFloat("locx1"));
+        Assert.Equal("de-DE", CultureInfo.CurrentCulture.Name);
         Assert.Equal(3f, PlayerPrefs.GetFloat("locx2"));
         Assert.Equal(49f, PlayerPrefs.GetFloat("locx17"));
         Assert.Equal(156f, PlayerPrefs.GetFloat("locx52"));
@@ -132,11 +137,14 @@ public class DownloadTests : SceneTest
     }
 
     [Fact]
-    public void Loadmultiplevaluev4StoresFourTokensAnObject()
+    public void Loadmultiplevaluev4StoresFourTokensAnObjectWhateverTheCulture()
     {
-        Reply("positions.example/allpbitdocuments/positionremake/allpos.php", Numbers(404));
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        Reply("positions.example/allpbitdocuments/positionremake/allpos.php", "0.5" + Numbers(404).Substring(1));
         Script<loadmultiplevaluev4>();
         Frames(2);
+        Assert.Equal(0.5f, PlayerPrefs.GetFloat("locx1"));
+        Assert.Equal("de-DE", CultureInfo.CurrentCulture.Name);
         Assert.Equal(124f, PlayerPrefs.GetFloat("locx32"));
         Assert.Equal(398f, PlayerPrefs.GetFloat("locz100"));
         Assert.Equal(39f, PlayerPrefs.GetFloat("besar10"));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -6,11 +7,12 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Each test gets an empty scene, empty PlayerPrefs, its own WWW_ROOT and a captured log.
+// Each test gets an empty scene, empty PlayerPrefs, its own WWW_ROOT and a captured log; its culture is put back after.
 public abstract class SceneTest : IDisposable
 {
     readonly string root = Directory.CreateTempSubdirectory().FullName;
     readonly TextWriter console = Console.Out;
+    readonly CultureInfo culture = CultureInfo.CurrentCulture;
     protected readonly StringWriter log = new StringWriter();
 
     protected SceneTest()
@@ -24,6 +26,7 @@ public abstract class SceneTest : IDisposable
     public void Dispose()
     {
         Console.SetOut(console);
+        CultureInfo.CurrentCulture = culture;
         Directory.Delete(root, true);
     }
 
