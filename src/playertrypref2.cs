@@ -18,9 +18,9 @@ public class playertrypref2 : MonoBehaviour
     string db_urlposx4 = "http://gamedata.example/phpload/position/loadx4.php";
     string db_urlposy4 = "http://gamedata.example/phpload/position/loady4.php";
     string db_urlposz4 = "http://gamedata.example/phpload/position/loadz4.php";
-    string db_urlposxx5 = "http://gamedata.example/phpload/position/loadx5.php";
-    string db_urlposyy5 = "http://gamedata.example/phpload/position/loady5.php";
-    string db_urlposzz5 = "http://gamedata.example/phpload/position/loadz5.php";
+    string db_urlposx5 = "http://gamedata.example/phpload/position/loadx5.php";
+    string db_urlposy5 = "http://gamedata.example/phpload/position/loady5.php";
+    string db_urlposz5 = "http://gamedata.example/phpload/position/loadz5.php";
 
     /// <summary>
     /// Fetches the five positions from one URL per coordinate and stores them under keys locx1 to
@@ -42,9 +42,9 @@ public class playertrypref2 : MonoBehaviour
         WWW webRequestz4 = new WWW(db_urlposz4);
 
 
-        WWW webRequestx5 = new WWW(db_urlposxx5);
-        WWW webRequesty5 = new WWW(db_urlposyy5);
-        WWW webRequestz5 = new WWW(db_urlposzz5);
+        WWW webRequestx5 = new WWW(db_urlposx5);
+        WWW webRequesty5 = new WWW(db_urlposy5);
+        WWW webRequestz5 = new WWW(db_urlposz5);
 
 
 
@@ -142,7 +142,7 @@ public class playertrypref2 : MonoBehaviour
         string y4 = webRequesty4.text;
         string z4 = webRequestz4.text;
         float xx4 = float.Parse(x4, CultureInfo.InvariantCulture);
-        float yyy4 = float.Parse(y4, CultureInfo.InvariantCulture);
+        float yy4 = float.Parse(y4, CultureInfo.InvariantCulture);
         float zz4 = float.Parse(z4, CultureInfo.InvariantCulture);
 
 
@@ -168,7 +168,7 @@ public class playertrypref2 : MonoBehaviour
         PlayerPrefs.SetFloat("locz3", zz3);
 
         PlayerPrefs.SetFloat("locx4", xx4);
-        PlayerPrefs.SetFloat("locy4", yyy4);
+        PlayerPrefs.SetFloat("locy4", yy4);
         PlayerPrefs.SetFloat("locz4", zz4);
 
 
