@@ -18,7 +18,7 @@ public class editobject2 : MonoBehaviour {
 	private GameObject[] Tiles = new GameObject[Size];
 	public static int Size = 5;
 	void Start () {
-		for (int i=0;i<5;i++)
+		for (int i=0;i<Size;i++)
 		{
 			// Loads the "Tile" resource five times. The "as" cast gives null instead of throwing
 			// if the asset is not a GameObject.
