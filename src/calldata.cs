@@ -14,10 +14,9 @@ public class calldata : MonoBehaviour
     {
         WWW webRequestx1b = new WWW(db_urlposx1b);
         yield return webRequestx1b;
-        string[] splitdata2 = null;
         // The body is slash-separated fields. A failed request, or fewer than three parts, is
         // logged and changes no label.
-        splitdata2 = webRequestx1b.text.Split('/');
+        string[] splitdata2 = webRequestx1b.text.Split('/');
         if (webRequestx1b.error != null || splitdata2.Length < 3)
         {
             Debug.Log(webRequestx1b.error ?? "Fewer than three parts: " + webRequestx1b.text);

@@ -21,10 +21,9 @@ public class demotestall : MonoBehaviour
     {
         WWW webRequestx1b2 = new WWW(db_urlposx1b);
         yield return webRequestx1b2;
-        string[] splitdata2b = null;
         // Parts map by position to data1 through data10, and extra parts are ignored. A failed
         // request, or a body with fewer than ten parts, is logged and changes no label.
-        splitdata2b = webRequestx1b2.text.Split('/');
+        string[] splitdata2b = webRequestx1b2.text.Split('/');
         if (webRequestx1b2.error != null || splitdata2b.Length < 10)
         {
             Debug.Log(webRequestx1b2.error ?? "Fewer than ten parts: " + webRequestx1b2.text);
