@@ -25,8 +25,7 @@ sealed class ColorSurrogate : ISerializationSurrogate
         color.g = (float)info.GetValue("g", typeof(float));
         color.b = (float)info.GetValue("b", typeof(float));
         color.a = (float)info.GetValue("a", typeof(float));
-        obj = color;
-        return obj;
+        return color;
     }
 }
 
@@ -65,8 +64,7 @@ sealed class QuaternionSurrogate : ISerializationSurrogate
         quaternion.y = (float)info.GetValue("y", typeof(float));
         quaternion.z = (float)info.GetValue("z", typeof(float));
         quaternion.w = (float)info.GetValue("w", typeof(float));
-        obj = quaternion;
-        return obj;
+        return quaternion;
     }
 }
 
@@ -117,7 +115,6 @@ sealed class Vector3Surrogate : ISerializationSurrogate
         vector.x = (float)info.GetValue("x", typeof(float));
         vector.y = (float)info.GetValue("y", typeof(float));
         vector.z = (float)info.GetValue("z", typeof(float));
-        obj = vector;
-        return obj;
+        return vector;
     }
 }
