@@ -16,7 +16,7 @@ public class editobject : MonoBehaviour
         {
             Tiles[i] = Instantiate(Resources.Load("low_poly_tree")) as GameObject;
             // Trees are spaced 0.32 units apart on x, so the last of 100 sits at 31.68.
-            Tiles[i].transform.position = new Vector3((i) * 0.32f, 0.0f, 0);
+            Tiles[i].transform.position = new Vector3(i * 0.32f, 0.0f, 0);
         }
 
         if (Tiles[1] != null)

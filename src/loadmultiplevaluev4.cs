@@ -32,7 +32,7 @@ public class loadmultiplevaluev4 : MonoBehaviour {
 		// therefore be a bare number, with no spaces or newlines that float.Parse would reject. An
 		// empty response splits into a single empty string, so the parse of index 0 below throws a
 		// FormatException.
-		string[] dataweb1 = (webRequestx1b.text.Split('/'));
+		string[] dataweb1 = webRequestx1b.text.Split('/');
 	
 
 		// The server writes '.' as the decimal mark, so the tokens are parsed in the invariant
@@ -561,8 +561,8 @@ public class loadmultiplevaluev4 : MonoBehaviour {
 		// Every raw token from index 0 to 400 is logged one line at a time. This runs after the
 		// parsing, so it only happens when the whole response parsed. On a device build each line
 		// also goes to the player log.
-		for (int max = 0; max < 401; max++) {
-			Debug.Log ("data in dataweb1 "  + max +" is value"+dataweb1[max]);
+		for (int i = 0; i < 401; i++) {
+			Debug.Log ("data in dataweb1 "  + i +" is value"+dataweb1[i]);
 		}
 		
 		// Keys follow the pattern locx<n>, locy<n> and locz<n> for the position, and besar<n> for

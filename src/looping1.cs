@@ -32,7 +32,7 @@ public class looping1 : MonoBehaviour
         for (int i = 0; i < Size; i++)
         {
             Tiles[i] = Instantiate(Resources.Load("Tile")) as GameObject;
-            Tiles[i].transform.position = new Vector3((i) * 0.32f, 0.0f, 0);
+            Tiles[i].transform.position = new Vector3(i * 0.32f, 0.0f, 0);
         }
 		// Four rows along z with gridx prefabs each; with spacing 2, x=3 and i=2 give (6, 0, 4).
 		for (int i = 0; i < 4; i++) 
